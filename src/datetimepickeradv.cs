@@ -25,9 +25,8 @@ namespace DateTimePickerAdv
         {
             string year;
             // Entries of one or two characters are treated as a day number and completed with the
-            // current month and year; longer text passes through unchanged. Empty text also takes
-            // this branch.
-            if (text.Length > 2)
+            // current month and year; other text passes through unchanged.
+            if (text.Length > 2 || text == "")
             {
                 year = text;
             }

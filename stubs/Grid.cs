@@ -35,7 +35,7 @@ namespace Syncfusion.Windows.Forms.Grid
     public class GridStyleInfo
     {
         public string Format;
-        public object CellValue;
+        public object CellValue = DBNull.Value;
     }
 
     public class GridCellComboBoxButton
@@ -55,7 +55,7 @@ namespace Syncfusion.Windows.Forms.Grid
         {
             if (!DateTime.TryParseExact(text, style.Format, null, DateTimeStyles.None, out DateTime date))
             {
-                return false;
+                return text == "";
             }
             style.CellValue = date;
             return true;

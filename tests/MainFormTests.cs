@@ -14,7 +14,7 @@ namespace DateTimePickerAdv
             grid[0, 2].Value = "";
             Assert.AreEqual(new DateTime(DateTime.Today.Year, DateTime.Today.Month, 7), grid[0, 0].Value);
             Assert.AreEqual(new DateTime(2026, 12, 25), grid[0, 1].Value);
-            Assert.IsNull(grid[0, 2].Value);
+            Assert.AreEqual(DBNull.Value, grid[0, 2].Value);
         }
     }
 }
