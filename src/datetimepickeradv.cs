@@ -23,22 +23,22 @@ namespace DateTimePickerAdv
         /// <returns>returns true if apply the text success.</returns>
         public override bool ApplyFormattedText(GridStyleInfo style, string text, int textInfo)
         {
-            string year;
+            string date;
             // Entries of one or two characters are treated as a day number and completed with the
             // current month and year; other text passes through unchanged.
             if (text.Length > 2 || text == "")
             {
-                year = text;
+                date = text;
             }
             else
             {
                 string month = System.DateTime.Now.Month.ToString();
-                string day = System.DateTime.Now.Year.ToString();
+                string year = System.DateTime.Now.Year.ToString();
                 // Builds day-month-year with hyphens, for example "7" becomes "7-" plus the
                 // current month and year.
-                year = text + "-" + month + "-" + day;                    
+                date = text + "-" + month + "-" + year;                    
             }
-            return base.ApplyFormattedText(style, year, textInfo);
+            return base.ApplyFormattedText(style, date, textInfo);
         }
 
         /// <summary>
