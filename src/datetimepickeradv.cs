@@ -36,7 +36,7 @@ namespace DateTimePickerAdv
                 string year = System.DateTime.Now.Year.ToString();
                 // Builds day-month-year with hyphens, for example "7" becomes "7-" plus the
                 // current month and year.
-                date = text + "-" + month + "-" + year;                    
+                date = text + "-" + month + "-" + year;
             }
             return base.ApplyFormattedText(style, date, textInfo);
         }
@@ -51,7 +51,7 @@ namespace DateTimePickerAdv
             return new DateTimeExtRenderer(control, this);
         }
     }
-    #endregion    '
+    #endregion
 
     #region DateTimeExtRenderer
 
